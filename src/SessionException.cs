@@ -7,6 +7,7 @@ namespace TorleTra.Core {
     /// Only the session and deserialization constructors set state, ticket id and license key; the
     /// others leave State at its default and both strings null.
     /// </summary>
+    [Serializable]
     public class SessionException : Exception {
         private SessionState state;
         private string ticketId;

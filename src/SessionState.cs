@@ -1,0 +1,7 @@
+namespace TorleTra.Core {
+    public enum SessionState {
+        None,
+        Approved,
+        Terminated
+    }
+}
