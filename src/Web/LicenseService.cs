@@ -29,8 +29,7 @@ namespace TorleTra.Core.Web {
 
         [SoapDocumentMethod("http://tempuri.org/ApproveSession", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public string ApproveSession(string productName, string licenseKey) {
-            object[] parameters = new object[] { productName, licenseKey };
-            return (string) this.Invoke(StringResourceDecoder.GetString(-723379566), parameters)[0];
+            return (string) this.Invoke(StringResourceDecoder.GetString(-723379566), new object[] { productName, licenseKey })[0];
         }
 
         public void ApproveSessionAsync(string productName, string licenseKey) {
@@ -41,8 +40,7 @@ namespace TorleTra.Core.Web {
             if (this.ApproveSessionOperationCompleted == null) {
                 this.ApproveSessionOperationCompleted = new SendOrPostCallback(this.OnApproveSessionOperationCompleted);
             }
-            object[] parameters = new object[] { productName, licenseKey };
-            this.InvokeAsync(StringResourceDecoder.GetString(-723379566), parameters, this.ApproveSessionOperationCompleted, userState);
+            this.InvokeAsync(StringResourceDecoder.GetString(-723379566), new object[] { productName, licenseKey }, this.ApproveSessionOperationCompleted, userState);
         }
 
         public new void CancelAsync(object userState) {
@@ -73,8 +71,7 @@ namespace TorleTra.Core.Web {
 
         [SoapDocumentMethod("http://tempuri.org/TerminateSession", RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", Use=SoapBindingUse.Literal, ParameterStyle=SoapParameterStyle.Wrapped)]
         public void TerminateSession(string productName, string licenseKey) {
-            object[] parameters = new object[] { productName, licenseKey };
-            this.Invoke(StringResourceDecoder.GetString(-723379463), parameters);
+            this.Invoke(StringResourceDecoder.GetString(-723379463), new object[] { productName, licenseKey });
         }
 
         public void TerminateSessionAsync(string productName, string licenseKey) {
@@ -85,8 +82,7 @@ namespace TorleTra.Core.Web {
             if (this.TerminateSessionOperationCompleted == null) {
                 this.TerminateSessionOperationCompleted = new SendOrPostCallback(this.OnTerminateSessionOperationCompleted);
             }
-            object[] parameters = new object[] { productName, licenseKey };
-            this.InvokeAsync(StringResourceDecoder.GetString(-723379463), parameters, this.TerminateSessionOperationCompleted, userState);
+            this.InvokeAsync(StringResourceDecoder.GetString(-723379463), new object[] { productName, licenseKey }, this.TerminateSessionOperationCompleted, userState);
         }
 
         public new string Url {
